@@ -1,0 +1,4 @@
+namespace ConnectThree
+{
+    public enum DifficultyMode { Normal }
+}

@@ -1,0 +1,4 @@
+namespace ConnectThree
+{
+    public class LevelLoadDescriptor { }
+}
