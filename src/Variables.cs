@@ -26,7 +26,7 @@ public static class Variables
     /// Stored as an int because PlayerPrefs has no bool; any value above zero reads as true, and a
     /// missing key reads as 0, so false.
     /// </summary>
-    public static bool SavedGameAvailable { get { return PlayerPrefs.GetInt("SaGaAva") > 0;  } set { var v = value? 1 : 0; PlayerPrefs.SetInt("SaGaAva", v); } }
+    public static bool SavedGameAvailable { get { return PlayerPrefs.GetInt("SaGaAva") > 0;  } set { PlayerPrefs.SetInt("SaGaAva", value ? 1 : 0); } }
 
     public static string SpriteCollectionName
     {
