@@ -19,7 +19,7 @@ public static class Variables
     /// Normalized viewport rect on an 800-unit-high reference: the top 64 units (0.08) are left
     /// free and the play area covers the remaining 736 (0.92), so y + height = 1.
     /// </summary>
-    public static readonly Rect PlayCanvas = new Rect(0, (float)64 / 800, 1, (float)736 / 800);
+    public static readonly Rect PlayCanvas = new Rect(0, 64f / 800, 1, 736f / 800);
 
     public static bool CollectUnitSetRandom = true;
     /// <summary>
